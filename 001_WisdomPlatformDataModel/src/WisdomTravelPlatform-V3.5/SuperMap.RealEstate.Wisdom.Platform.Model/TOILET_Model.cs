@@ -1,5 +1,4 @@
 using System;
-using System.RealEstate;
 using SuperMap.RealEstate.Wisdom.Platform.Interface;
 
 namespace SuperMap.RealEstate.Wisdom.Platform.Model
