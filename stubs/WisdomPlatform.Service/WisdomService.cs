@@ -25,14 +25,19 @@ namespace WisdomPlatform.Service
         private long? _CurrLogTransactionID;
 
         #region Session and transaction
-        private NpgsqlCommand Command(string sqlString, IDictionary<string, object> parameters)
+        private NpgsqlConnection Connection()
         {
             if (_Connection == null)
             {
                 _Connection = new NpgsqlConnection(ConnectionString);
                 _Connection.Open();
             }
-            var command = new NpgsqlCommand(sqlString, _Connection, _Transaction);
+            return _Connection;
+        }
+
+        private NpgsqlCommand Command(string sqlString, IDictionary<string, object> parameters)
+        {
+            var command = new NpgsqlCommand(sqlString, Connection(), _Transaction);
             foreach (var parameter in parameters ?? new Dictionary<string, object>())
                 command.Parameters.AddWithValue(parameter.Key, parameter.Value ?? DBNull.Value);
             return command;
@@ -52,8 +57,7 @@ namespace WisdomPlatform.Service
 
         public void BeginTransaction()
         {
-            Command("SELECT 1", null).Dispose();
-            _Transaction = _Connection.BeginTransaction();
+            _Transaction = Connection().BeginTransaction();
         }
 
         public void CommitTransaction()
