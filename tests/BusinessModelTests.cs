@@ -81,6 +81,8 @@ public class BusinessModelTests
     [Fact]
     public void Models_sharing_a_transaction_roll_back_or_commit_together()
     {
+        new Transaction().Commit();
+        new Transaction().Rollback();
         int first = Insert("first"), second = Insert("second");
         var transaction = new Transaction();
         var one = new Toilet(transaction) { TOILET_ID = first };

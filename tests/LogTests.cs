@@ -80,6 +80,19 @@ public class LogTests
     }
 
     [Fact]
+    public void A_log_transaction_begun_in_a_rolled_back_transaction_still_takes_later_changes()
+    {
+        using (var client = new ServiceClient())
+        {
+            client.BeginTransaction();
+            client.InitServiceLoggingInfo();
+            client.RollbackTransaction();
+            client.TOILET_Insert(new TOILET { TOILET_NAME = "after rollback" }, new ServiceLoggingInfo());
+            Assert.Single(Details(client, Guid.NewGuid().ToString()));
+        }
+    }
+
+    [Fact]
     public void A_change_without_logging_info_is_not_logged()
     {
         using (var client = new ServiceClient())

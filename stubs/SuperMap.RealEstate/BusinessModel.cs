@@ -31,12 +31,12 @@ namespace SuperMap.RealEstate.ServiceModel
 
         public void Commit()
         {
-            Call(_Client, "CommitTransaction");
+            if (_Client != null) Call(_Client, "CommitTransaction");
         }
 
         public void Rollback()
         {
-            Call(_Client, "RollbackTransaction");
+            if (_Client != null) Call(_Client, "RollbackTransaction");
         }
 
         internal static object Call(object client, string name, params object[] args)

@@ -222,7 +222,8 @@ namespace WisdomPlatform.Service
 
         public void UpdateLogTransaction(ServiceLoggingInfo loggingInfo)
         {
-            Command("UPDATE T_LOGTRANSACTION SET LOGTRANSACTION_KEYVALUE = :p0, LOGTRANSACTION_MODEL = :p1, LOGTRANSACTION_STATE = :p2 WHERE LOGTRANSACTION_ID = :p3",
+            Command("INSERT INTO T_LOGTRANSACTION VALUES (:p3, :p0, :p1, :p2) ON CONFLICT (LOGTRANSACTION_ID) DO UPDATE"
+                + " SET LOGTRANSACTION_KEYVALUE = :p0, LOGTRANSACTION_MODEL = :p1, LOGTRANSACTION_STATE = :p2",
                 Values(loggingInfo.LogTransaction_KeyValue, loggingInfo.LogTransaction_Model, loggingInfo.LogTransaction_State,
                     loggingInfo.LogTransaction_ID ?? GetCurrLogTransactionID())).ExecuteNonQuery();
         }
