@@ -148,7 +148,7 @@ namespace SuperMap.RealEstate.Wisdom.Platform.Model
 	     set { _Modify_TOILET_NAME = value; }
 	   }
 	  ///<summary>
-	  ///责任人编号
+	  ///服务区编号
 	  ///</summary>
 	   [DataMember]
 	  public int? SERVERPART_ID
@@ -173,7 +173,7 @@ namespace SuperMap.RealEstate.Wisdom.Platform.Model
 	     set { _Modify_SERVERPART_ID = value; }
 	   }
 	  ///<summary>
-	  ///责任人
+	  ///服务区名称
 	  ///</summary>
 	   [DataMember]
 	  public String SERVERPART_NAME
@@ -323,7 +323,7 @@ namespace SuperMap.RealEstate.Wisdom.Platform.Model
 	     set { _Modify_OVERTIME_COUNT = value; }
 	   }
 	  ///<summary>
-	  ///烟雾次数
+	  ///吸烟次数
 	  ///</summary>
 	   [DataMember]
 	  public int? SMOKE_ALERTCOUNT
@@ -348,7 +348,7 @@ namespace SuperMap.RealEstate.Wisdom.Platform.Model
 	     set { _Modify_SMOKE_ALERTCOUNT = value; }
 	   }
 	  ///<summary>
-	  ///异味次数
+	  ///烟雾次数
 	  ///</summary>
 	   [DataMember]
 	  public int? SMOG_ALERTCOUNT
