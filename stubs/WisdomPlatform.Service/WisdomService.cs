@@ -211,7 +211,7 @@ namespace WisdomPlatform.Service
 
         public void InitServiceLoggingInfo()
         {
-            _CurrLogTransactionID = (long)Command("INSERT INTO T_LOGTRANSACTION (LOGTRANSACTION_ID) VALUES (nextval('seq_log')) RETURNING LOGTRANSACTION_ID", null).ExecuteScalar();
+            _CurrLogTransactionID = (long)Command("SELECT nextval('seq_log')", null).ExecuteScalar();
         }
 
         public long GetCurrLogTransactionID()
