@@ -29,7 +29,7 @@ $as "$pgbin/initdb" -D "$data/db" -U postgres -A trust >/dev/null
 $as "$pgbin/pg_ctl" -D "$data/db" -w -l "$data/db.log" -o "-c listen_addresses=127.0.0.1 -p 55432 -k $data" start >/dev/null
 psql="psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -p 55432 -U postgres"
 $psql -c "CREATE DATABASE wisdom"
-$psql -d wisdom -f 001_WisdomPlatformDataModel/src/WisdomTravelPlatform-V3.5/SuperMap.RealEstate.Wisdom.Platform.Interface/TableSchema_TOILET.sql
+$psql -d wisdom -f src/WisdomPlatform.DataModel/SuperMap.RealEstate.Wisdom.Platform.Interface/TableSchema_TOILET.sql
 $psql -d wisdom -f stubs/WisdomPlatform.Service/log.sql
 
 mono stubs/WisdomPlatform.Service/bin/Debug/net48/WisdomPlatform.Service.exe &
