@@ -6,7 +6,7 @@ using Xunit;
 using Model = SuperMap.RealEstate.Wisdom.Platform.Model;
 using References = SuperMap.RealEstate.Wisdom.Platform.References;
 
-// Jobs 12 to 14: a caller's subclasses of the business models, against the running stand-in.
+// A caller's subclasses of the business models, against the running stand-in.
 public class BusinessModelTests
 {
     private class Toilet : References.TOILET

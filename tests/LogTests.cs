@@ -6,7 +6,7 @@ using SuperMap.RealEstate.Wisdom.Platform.Model;
 using Xunit;
 using ServiceClient = SuperMap.RealEstate.Wisdom.Platform.References.ServiceClient;
 
-// Jobs 10 and 11: the operation log and its rollback, through ServiceClient against the running stand-in.
+// The operation log and its rollback, through ServiceClient against the running stand-in.
 public class LogTests
 {
     private static TOILET Find(ServiceClient client, int? id)

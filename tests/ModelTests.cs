@@ -3,7 +3,7 @@ using System.Runtime.Serialization;
 using SuperMap.RealEstate.Wisdom.Platform.Model;
 using Xunit;
 
-// Jobs 1 and 2: change tracking and the encrypted key, through one model of each code style.
+// Change tracking and the encrypted key, through one model of each code style.
 public class ModelTests
 {
     [Fact]

@@ -9,7 +9,7 @@ using SuperMap.RealEstate.Wisdom.Platform.Model;
 using ServiceClient = SuperMap.RealEstate.Wisdom.Platform.References.ServiceClient;
 using Xunit;
 
-// Jobs 3 to 9 through ServiceClient against the running Wisdom service stand-in.
+// Entity, transaction, SQL and procedure operations through ServiceClient against the running Wisdom service stand-in.
 public class ServiceTests
 {
     internal static SearchParameter[] Key(string field, int? id)

@@ -1,4 +1,4 @@
-// Small working replacement of the Wisdom service: hosts IService (part 002) on the endpoint of App.config.
+// Small working replacement of the Wisdom service: hosts IService of Wisdom.Platform.References on the endpoint of App.config.
 using System;
 using System.ServiceModel;
 using System.Threading;
